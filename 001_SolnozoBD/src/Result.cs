@@ -37,9 +37,6 @@ namespace Solnozo.BD
         public Result(string msg){Message = msg;}
         public Result(string msg,string detail){Message = msg;Detail = detail;}
         public Result(Document body) { Success = true;Body = body;}
-        /// <summary>
-        /// Success is set to true whatever value is passed in.
-        /// </summary>
-        public Result(bool success, string filename) { Success = true; FileName = filename; }
+        public Result(bool success, string filename) { Success = success; FileName = filename; }
     }
 }
