@@ -90,12 +90,12 @@ namespace Solnozo_gui.forms
             }
             foreach (DocumentTask task in Tasks)
             {
-                if (task.TaskStatus == TaskStatuses.WAIT)
+                if (task.TaskStatus == TaskStatuses.Inline)
                 {
                     task.Progress = "下载中";
                     // The status becomes WORKING before the thread starts, so a second call cannot
                     // pick the same task.
-                    task.TaskStatus = TaskStatuses.WORKING;
+                    task.TaskStatus = TaskStatuses.Generate;
                     System.Threading.Thread thread = new System.Threading.Thread(() =>
                     {
                         // Each task gets its own GUID folder under TempDir, or under the system
@@ -119,7 +119,7 @@ namespace Solnozo_gui.forms
         {
             foreach (DocumentTask task in Tasks)
             {
-                if (task.TaskStatus == TaskStatuses.WORKING)
+                if (task.TaskStatus == TaskStatuses.Generate)
                 {
                     task.Stop();
                 }
@@ -439,19 +439,19 @@ namespace Solnozo_gui.forms
                 DocumentTask task = Tasks[i];
                 string title = task.Doc.Title;
                 string status = "";
-                if (task.TaskStatus == TaskStatuses.WAIT)
+                if (task.TaskStatus == TaskStatuses.Inline)
                 {
                     status = "等待中";
                 }
-                else if (task.TaskStatus == TaskStatuses.DONE)
+                else if (task.TaskStatus == TaskStatuses.Generated)
                 {
                     status = "已完成";
                 }
-                else if (task.TaskStatus == TaskStatuses.ERROR)
+                else if (task.TaskStatus == TaskStatuses.Error)
                 {
                     status = $"{task.Result.Message}：{ task.Result.Detail}";
                 }
-                else if (task.TaskStatus == TaskStatuses.WORKING)
+                else if (task.TaskStatus == TaskStatuses.Generate)
                 {
                     status = task.Progress;
                 }
@@ -460,7 +460,7 @@ namespace Solnozo_gui.forms
                 string type = task.Doc.ViewType == Document.ViewTypes.Text ? "txt" : "pdf";
                 // The file cell stays empty until the task is DONE and successful. The open,
                 // reveal and copy actions treat an empty cell as nothing to act on.
-                string file = (task.TaskStatus == TaskStatuses.DONE && task.Result.Success) ? task.Result.FileName : "";
+                string file = (task.TaskStatus == TaskStatuses.Generated && task.Result.Success) ? task.Result.FileName : "";
                 string url = task.Doc.URL;
                 ListViewItem item;
                 // Rows are appended only when the list is exactly one short of index i, which
