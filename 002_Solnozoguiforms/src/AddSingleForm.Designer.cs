@@ -73,7 +73,7 @@ namespace Solnozo_gui.forms
             this.MinimizeBox = false;
             this.Name = "AddSingleForm";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "添加单个任务";
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -28,7 +28,7 @@ namespace Solnozo_gui.forms
             Result result = Document.Read(textBoxURL.Text, MainForm.Instance.Settings.Cookie);
             if (!result.Success)
             {
-                MessageBox.Show(result.Detail, result.Message, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show($"{result.Message}：{result.Detail}", "添加失败", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             OnAdd(result.Body);

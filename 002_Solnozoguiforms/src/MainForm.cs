@@ -239,6 +239,7 @@ namespace Solnozo_gui.forms
                 else
                 {
                     Close();
+                    return;
                 }
             }
             // A missing cookie only triggers a sign-in offer, and the user may skip it.

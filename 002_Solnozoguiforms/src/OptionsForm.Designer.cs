@@ -126,7 +126,7 @@ namespace Solnozo_gui.forms
             this.MinimizeBox = false;
             this.Name = "OptionsForm";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "选项";
             this.ResumeLayout(false);
             this.PerformLayout();

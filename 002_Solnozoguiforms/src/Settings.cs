@@ -50,14 +50,14 @@ namespace Solnozo_gui.forms
         public bool Accept { get => Get("Accept") == "True"; set => Set("Accept", value.ToString()); }
 
         /// <summary>
-        /// 窗口高度，未保存时为设计高度
+        /// 窗口高度，未保存时为设计高度（ClientSize 925x549 的窗口）
         /// </summary>
-        public int Height { get => int.TryParse(Get("Height"), out int h) ? h : 596; set => Set("Height", value.ToString()); }
+        public int Height { get => int.TryParse(Get("Height"), out int h) ? h : 576; set => Set("Height", value.ToString()); }
 
         /// <summary>
-        /// 窗口宽度，未保存时为设计宽度
+        /// 窗口宽度，未保存时为设计宽度（ClientSize 925x549 的窗口）
         /// </summary>
-        public int Width { get => int.TryParse(Get("Width"), out int w) ? w : 943; set => Set("Width", value.ToString()); }
+        public int Width { get => int.TryParse(Get("Width"), out int w) ? w : 933; set => Set("Width", value.ToString()); }
 
         private string Get(string key)
         {
