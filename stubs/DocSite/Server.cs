@@ -54,12 +54,13 @@ namespace DocSite
             Match info = Regex.Match(path, @"^/view/([\w-]+)\.html$");
             Match file = Regex.Match(path, @"^/view/([\w-]+)/((\d+)\.(png|json|ttf))$");
             string pageFile = Path.Combine(folder, file.Groups[1].Value, file.Groups[2].Value);
+            string id = info.Groups[1].Value;
+            string docFile = Path.Combine(folder, id, "doc.json");
             byte[] body = null;
             context.Response.StatusCode = 404;
-            if (info.Success && File.Exists(Path.Combine(folder, info.Groups[1].Value, "doc.json")))
+            if (info.Success && File.Exists(docFile))
             {
-                string id = info.Groups[1].Value;
-                JObject doc = JObject.Parse(File.ReadAllText(Path.Combine(folder, id, "doc.json")));
+                JObject doc = JObject.Parse(File.ReadAllText(docFile));
                 JArray list = new JArray();
                 for (int n = 1; n <= pages; n++)
                 {
