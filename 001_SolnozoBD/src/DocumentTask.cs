@@ -65,7 +65,7 @@ namespace Solnozo.BD
             OnStep = onTaskStep;
             OnDone = onDone;
             TaskStatus = TaskStatuses.Inline;
-            AddTime = default(DateTime);
+            AddTime = DateTime.Now;
         }
         public void Start(string tempDir, string saveDir)
         {

@@ -16,7 +16,7 @@ namespace Solnozo_gui.forms
         public static MainForm Instance;
 
         /// <summary>
-        /// True from the moment a task thread is started until its OnDone runs.
+        /// True from the moment a task thread is started until its OnDone reaches the UI thread.
         /// </summary>
         bool Working = false;
 
@@ -70,8 +70,7 @@ namespace Solnozo_gui.forms
             
             this.Icon = Properties.Resources.solnozo_app;
             this.Text = this.ProductName + " - " + this.ProductVersion;
-            // Turning off the cross-thread check lets OnStep and OnDone refresh the list from
-            // whichever thread the task calls them on, without InvalidOperationException.
+            // The cross-thread check is off; OnStep and OnDone still hand the list to the UI thread.
             Control.CheckForIllegalCrossThreadCalls = false;
             // This runs after InitializeComponent, so the stored size overrides the designer size.
             this.Height = Settings.Height;
@@ -172,16 +171,28 @@ namespace Solnozo_gui.forms
             {
                 task.Progress = $"正在生成第{cur}/{total}页：{detail}";
             }
-            RefreshList();
+            // Called on the task thread: the list is refreshed on the UI thread, and not once the
+            // window is gone.
+            if (IsHandleCreated)
+            {
+                BeginInvoke((Action)RefreshList);
+            }
         }
         /// <summary>
-        /// Clears Working before calling Work, or the queue would stop after the first task.
+        /// Clears Working before calling Work, or the queue would stop after the first task. Called on
+        /// the task thread, so Tasks and Working are touched on the UI thread only.
         /// </summary>
         void OnDone(DocumentTask task)
         {
-            RefreshList();
-            Working = false;
-            Work();
+            if (IsHandleCreated)
+            {
+                BeginInvoke((Action)(() =>
+                {
+                    RefreshList();
+                    Working = false;
+                    Work();
+                }));
+            }
         }
 
         private void OnAddSingleClick()

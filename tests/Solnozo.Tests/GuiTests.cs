@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Threading;
@@ -54,22 +55,33 @@ namespace Solnozo.Tests
         [Fact]
         public void AddedDocumentIsGeneratedIntoTheList()
         {
-            NewUser();
+            NewUser("Accept=True\nCookie=" + Site.Cookie + "\n");
             using (MainForm form = new MainForm())
             {
                 form.Settings.SaveDir = Site.TempDir();
+                form.Show();
+                DateTime before = DateTime.Now;
                 Action<Document> onAdd = (Action<Document>)typeof(MainForm).GetMethod("OnAddSingle", BindingFlags.NonPublic | BindingFlags.Instance).CreateDelegate(typeof(Action<Document>), form);
                 AddSingleForm add = new AddSingleForm(onAdd);
                 Field<TextBox>(add, "textBoxURL").Text = Site.Url("notes");
                 Click(add, "buttonAdd_Click");
                 ListViewItem row = Field<ListView>(form, "listViewTasks").Items[0];
-                for (int i = 0; i < 300 && row.SubItems[1].Text != "已完成"; i++)
+                string file = Path.Combine(form.Settings.SaveDir, "学习笔记.txt");
+                for (int i = 0; i < 300 && !File.Exists(file); i++)
                 {
                     Thread.Sleep(100);
                 }
+                Thread.Sleep(1000);
+                // The task thread leaves the list and the queue to the UI thread, which has not run yet.
+                Assert.NotEqual("已完成", row.SubItems[1].Text);
+                for (int i = 0; i < 300 && row.SubItems[1].Text != "已完成"; i++)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(100);
+                }
                 Assert.Equal("已完成", row.SubItems[1].Text);
-                Assert.Equal(Path.Combine(form.Settings.SaveDir, "学习笔记.txt"), row.SubItems[4].Text);
-                Assert.True(File.Exists(row.SubItems[4].Text));
+                Assert.InRange(Field<List<DocumentTask>>(form, "Tasks")[0].AddTime, before, DateTime.Now);
+                Assert.Equal(file, row.SubItems[4].Text);
             }
         }
 
