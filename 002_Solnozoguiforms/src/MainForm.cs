@@ -269,10 +269,13 @@ namespace Solnozo_gui.forms
         private void toolStripLabel1_Click_2(object sender, EventArgs e)
         {
             string cookieFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), "cookie.txt");
-            StreamWriter stream = new StreamWriter(File.Open(cookieFile, FileMode.Create));
-            // Writes one cookie pair per line and overwrites any existing file.
-            stream.Write(Settings.Cookie.Replace("; ", "\n"));
-            stream.Close();
+            using (StreamWriter stream = new StreamWriter(File.Open(cookieFile, FileMode.Create)))
+            {
+                // Writes one cookie pair per line and overwrites any existing file. With no cookie the
+                // file is empty.
+                stream.Write(Settings.Cookie?.Replace("; ", "\n"));
+                stream.Close();
+            }
         }
         private void menuExit_Click(object sender, EventArgs e)
         {

@@ -86,6 +86,22 @@ namespace Solnozo.Tests
         }
 
         [Fact]
+        public void SaveCookieWritesOnePairPerLineEvenWithNoCookie()
+        {
+            NewUser();
+            string desktop = Site.TempDir();
+            Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", desktop);
+            using (MainForm form = new MainForm())
+            {
+                Click(form, "toolStripLabel1_Click_2");
+                Assert.Equal("", File.ReadAllText(Path.Combine(desktop, "cookie.txt")));
+                form.Settings.Cookie = "a=1; b=2";
+                Click(form, "toolStripLabel1_Click_2");
+                Assert.Equal("a=1\nb=2", File.ReadAllText(Path.Combine(desktop, "cookie.txt")));
+            }
+        }
+
+        [Fact]
         public void OptionsAreStoredInSettingsIni()
         {
             string file = NewUser("SaveDir=/old\n");
