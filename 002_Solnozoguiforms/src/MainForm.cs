@@ -274,7 +274,6 @@ namespace Solnozo_gui.forms
                 // Writes one cookie pair per line and overwrites any existing file. With no cookie the
                 // file is empty.
                 stream.Write(Settings.Cookie?.Replace("; ", "\n"));
-                stream.Close();
             }
         }
         private void menuExit_Click(object sender, EventArgs e)

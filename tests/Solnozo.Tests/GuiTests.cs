@@ -82,6 +82,7 @@ namespace Solnozo.Tests
                 Assert.Equal("已完成", row.SubItems[1].Text);
                 Assert.InRange(Field<List<DocumentTask>>(form, "Tasks")[0].AddTime, before, DateTime.Now);
                 Assert.Equal(file, row.SubItems[4].Text);
+                Assert.True(File.Exists(file));
             }
         }
 
