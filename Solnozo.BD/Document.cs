@@ -50,7 +50,7 @@ namespace Solnozo.BD
         /// <summary>
         /// 运行标志，清除后生成在下一页前结束
         /// </summary>
-        public bool Lamp = true;
+        public bool Running = true;
 
         /// <summary>
         /// 读取文档时使用的cookie
@@ -137,7 +137,7 @@ namespace Solnozo.BD
                 PdfDocument pdf = new PdfDocument();
                 foreach (Page page in Pages)
                 {
-                    if (!Lamp)
+                    if (!Running)
                     {
                         return new Result("任务已取消", Title);
                     }

@@ -92,7 +92,7 @@ namespace Solnozo.BD
         {
             // Only clears the flag on Doc and does not wait, so the task still ends through Start
             // and OnDone.
-            Doc.Lamp = false;
+            Doc.Running = false;
         }
     }
 
