@@ -280,7 +280,7 @@ namespace Solnozo_gui.forms
             this.toolStripLabelSaveCookie.Size = new System.Drawing.Size(94, 60);
             this.toolStripLabelSaveCookie.Text = "SaveCookie";
             this.toolStripLabelSaveCookie.Visible = false;
-            this.toolStripLabelSaveCookie.Click += new System.EventHandler(this.toolStripLabel1_Click_2);
+            this.toolStripLabelSaveCookie.Click += new System.EventHandler(this.toolStripLabelSaveCookie_Click);
             // 
             // listViewTasks
             // 

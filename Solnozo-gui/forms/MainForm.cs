@@ -78,7 +78,7 @@ namespace Solnozo_gui.forms
         }
 
         /// <summary>
-        /// Starts at most one task at a time: the first WAIT task in list order. It does nothing
+        /// Starts at most one task at a time: the first Inline task in list order. It does nothing
         /// while Working is set, and OnDone calls it again to pick up the next one.
         /// </summary>
         private void Work()
@@ -92,7 +92,7 @@ namespace Solnozo_gui.forms
                 if (task.TaskStatus == TaskStatuses.Inline)
                 {
                     task.Progress = "下载中";
-                    // The status becomes WORKING before the thread starts, so a second call cannot
+                    // The status becomes Generate before the thread starts, so a second call cannot
                     // pick the same task.
                     task.TaskStatus = TaskStatuses.Generate;
                     System.Threading.Thread thread = new System.Threading.Thread(() =>
@@ -266,7 +266,7 @@ namespace Solnozo_gui.forms
             DeleteCache();
         }
 
-        private void toolStripLabel1_Click_2(object sender, EventArgs e)
+        private void toolStripLabelSaveCookie_Click(object sender, EventArgs e)
         {
             string cookieFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), "cookie.txt");
             using (StreamWriter stream = new StreamWriter(File.Open(cookieFile, FileMode.Create)))
@@ -472,7 +472,7 @@ namespace Solnozo_gui.forms
                 // Text documents show an empty page count.
                 string count = task.Doc.ViewType == Document.ViewTypes.Text ? "" : "" + task.Doc.Pages.Count;
                 string type = task.Doc.ViewType == Document.ViewTypes.Text ? "txt" : "pdf";
-                // The file cell stays empty until the task is DONE and successful. The open,
+                // The file cell stays empty until the task is Generated and successful. The open,
                 // reveal and copy actions treat an empty cell as nothing to act on.
                 string file = (task.TaskStatus == TaskStatuses.Generated && task.Result.Success) ? task.Result.FileName : "";
                 string url = task.Doc.URL;

@@ -94,10 +94,10 @@ namespace Solnozo.Tests
             Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", desktop);
             using (MainForm form = new MainForm())
             {
-                Click(form, "toolStripLabel1_Click_2");
+                Click(form, "toolStripLabelSaveCookie_Click");
                 Assert.Equal("", File.ReadAllText(Path.Combine(desktop, "cookie.txt")));
                 form.Settings.Cookie = "a=1; b=2";
-                Click(form, "toolStripLabel1_Click_2");
+                Click(form, "toolStripLabelSaveCookie_Click");
                 Assert.Equal("a=1\nb=2", File.ReadAllText(Path.Combine(desktop, "cookie.txt")));
             }
         }
