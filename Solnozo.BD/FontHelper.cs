@@ -129,9 +129,7 @@ namespace Solnozo.BD
         /// <returns></returns>
         public static byte[] ReplaceBytes(byte[] whole, byte[] oldBytes, byte[] newBytes)
         {
-            // This aliases whole rather than copying it, so the caller's array is changed in
-            // place.
-            byte[] r = whole;
+            // The caller's array is changed in place, not copied.
             List<Position> positions = FindBytes(whole, oldBytes);
             foreach (Position p in positions)
             {
@@ -139,10 +137,10 @@ namespace Solnozo.BD
                 {
                     // newBytes must be at least as long as oldBytes, or this index goes out of
                     // range.
-                    r[j] = newBytes[j - p.Start];
+                    whole[j] = newBytes[j - p.Start];
                 }
             }
-            return r;
+            return whole;
         }
     }
 
